@@ -1,0 +1,16 @@
+using UnityEngine;
+using UnityEngine.UI;
+public class ChangeAtomicWeight : MonoBehaviour
+{
+
+    public Text textShowed;
+
+    /// <summary>
+    /// Replaces the whole label text with the given word.
+    /// </summary>
+    public void changeWord(string word)
+    {
+        textShowed.text = word;
+    }
+
+}
