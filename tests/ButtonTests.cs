@@ -67,13 +67,14 @@ public class ButtonTests : SceneTest
     public void ClosingHelpRemovesThePanelAndTheElementButtons()
     {
         var help = Add<HelpExit2>();
-        var closed = new[] { "helpClose", "ButtonLi", "ButtonNa", "ButtonK", "ButtonRb", "ButtonCs", "ButtonFr" };
-        foreach (var field in closed)
+        var closed = new[] { "helpClose", "ButtonLi", "ButtonNa", "ButtonK", "ButtonRb", "ButtonCs", "ButtonFr" }
+            .Select(field => new GameObject(field)).ToArray();
+        foreach (var go in closed)
         {
-            Set(help, field, new GameObject(field));
+            Set(help, go.name, go);
         }
         help.helpExit();
-        Assert.All(closed, field => Assert.False(((GameObject)typeof(HelpExit2).GetField(field).GetValue(help)).activeSelf));
+        Assert.All(closed, go => Assert.False(go.activeSelf));
     }
 
     [Fact]

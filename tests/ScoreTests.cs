@@ -24,9 +24,9 @@ public class ScoreTests : SceneTest
         return (score, label, next);
     }
 
-    static int Coins(Component score)
+    static int Coins(Component score, int level)
     {
-        return (int)score.GetType().GetField("coins" + score.GetType().Name.Substring(5)).GetValue(score);
+        return (int)score.GetType().GetField("coins" + level).GetValue(score);
     }
 
     [Fact]
@@ -65,7 +65,7 @@ public class ScoreTests : SceneTest
             {
                 var (score, label, _) = Level(level, coins);
                 score.gameObject.SendMessage("Update");
-                Assert.True(label.color.Equals(colour) && Coins(score) == kept, $"level {level}, {coins} coins");
+                Assert.True(label.color.Equals(colour) && Coins(score, level) == kept, $"level {level}, {coins} coins");
             }
         }
     }
@@ -105,7 +105,7 @@ public class ScoreTests : SceneTest
             var (score, label, _) = Level(level, 0);
             score.gameObject.SendMessage("Start");
             Assert.Equal("7", label.text);
-            Assert.Equal(7, Coins(score));
+            Assert.Equal(7, Coins(score, level));
         }
     }
 
