@@ -111,7 +111,8 @@ namespace UnityEngine
             SendMessage(methodName, null);
         }
 
-        // As the engine does: every MonoBehaviour of an active object that has the method, public or private.
+        // As the engine does: every script of an active object that has the method, public or private. Every component
+        // in the list is a MonoBehaviour; the Transform is kept apart.
         public void SendMessage(string methodName, object value)
         {
             if (!activeSelf)
@@ -120,9 +121,7 @@ namespace UnityEngine
             }
             foreach (var component in components.ToArray())
             {
-                var method = component is MonoBehaviour
-                    ? component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
-                    : null;
+                var method = component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
                 method?.Invoke(component, method.GetParameters().Length == 0 ? null : new[] { value });
             }
         }
