@@ -10,7 +10,7 @@ public class Balls : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-        transform.Translate(new Vector3(0.05f,0,0));
-        transform.Rotate(new Vector3(0,0,-0.7f));
+        transform.Translate(new Vector3(0.05f * translateSpeed,0,0));
+        transform.Rotate(new Vector3(0,0,-0.7f * rotateSpeed));
 	}
 }

@@ -43,6 +43,7 @@ public class Score1 : MonoBehaviour {
         {
             // The count is capped at 399, so anything above falls back to 399 on the next frame.
             coins1 = 399;
+            coinText1.text = coins1.ToString();
             textUI.color = Color.magenta;
         }
         // Runs every frame, so dropping below 18 locks level 2 again.
@@ -64,8 +65,6 @@ public class Score1 : MonoBehaviour {
     public void deleteScore()
     {
         PlayerPrefs.DeleteKey("coins1");
-        // DeleteAll also wipes every other level's saved coins, not only coins1.
-        PlayerPrefs.DeleteAll();
         Destroy(coinText1);
     }
 	public void IncreaseScore () {

@@ -44,6 +44,7 @@ public class Score2 : MonoBehaviour
         {
             // The count is capped at 1699.
             coins2 = 1699;
+            coinText2.text = coins2.ToString();
             textUI.color = Color.magenta;
         }
         // Runs every frame, so dropping below 90 locks level 3 again.
@@ -65,8 +66,6 @@ public class Score2 : MonoBehaviour
     public void deleteScore()
     {
         PlayerPrefs.DeleteKey("coins2");
-        // DeleteAll also wipes every other level's saved coins, not only coins2.
-        PlayerPrefs.DeleteAll();
         Destroy(coinText2);
     }
     public void IncreaseScore()

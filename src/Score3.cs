@@ -43,6 +43,7 @@ public class Score3 : MonoBehaviour {
         {
             // The count is capped at 1699.
             coins3 = 1699;
+            coinText3.text = coins3.ToString();
             textUI.color = Color.magenta;
         }
         // Runs every frame, so dropping below 90 locks level 4 again.
@@ -64,8 +65,6 @@ public class Score3 : MonoBehaviour {
     public void deleteScore()
     {
         PlayerPrefs.DeleteKey("coins3");
-        // DeleteAll also wipes every other level's saved coins, not only coins3.
-        PlayerPrefs.DeleteAll();
         Destroy(coinText3);
     }
     public void IncreaseScore()

@@ -43,6 +43,7 @@ public class Score4 : MonoBehaviour {
         {
             // The count is capped at 1699.
             coins4 = 1699;
+            coinText4.text = coins4.ToString();
             textUI.color = Color.magenta;
         }
         // Runs every frame, so dropping below 90 locks level 5 again.
@@ -64,8 +65,6 @@ public class Score4 : MonoBehaviour {
     public void deleteScore()
     {
         PlayerPrefs.DeleteKey("coins4");
-        // DeleteAll also wipes every other level's saved coins, not only coins4.
-        PlayerPrefs.DeleteAll();
         Destroy(coinText4);
     }
     public void IncreaseScore()

@@ -43,6 +43,7 @@ public class Score5 : MonoBehaviour {
         {
             // The count is capped at 1699.
             coins5 = 1699;
+            coinText5.text = coins5.ToString();
             textUI.color = Color.magenta;
         }
     }
@@ -55,8 +56,6 @@ public class Score5 : MonoBehaviour {
     public void deleteScore()
     {
         PlayerPrefs.DeleteKey("coins5");
-        // DeleteAll also wipes every other level's saved coins, not only coins5.
-        PlayerPrefs.DeleteAll();
         Destroy(coinText5);
     }
     public void IncreaseScore()

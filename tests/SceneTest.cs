@@ -11,7 +11,10 @@ public abstract class SceneTest
     protected SceneTest()
     {
         Application.LoadLevel("Test");
-        PlayerPrefs.DeleteAll();
+        for (int level = 1; level <= 5; level++)
+        {
+            PlayerPrefs.DeleteKey("coins" + level);
+        }
     }
 
     protected static T Add<T>() where T : Component, new()

@@ -110,7 +110,7 @@ public class ScoreTests : SceneTest
     }
 
     [Fact]
-    public void DeletingProgressWipesEveryLevel()
+    public void DeletingCoinsKeepsOtherLevels()
     {
         for (int level = 1; level <= 5; level++)
         {
@@ -122,7 +122,7 @@ public class ScoreTests : SceneTest
             score.gameObject.SendMessage("deleteScore");
             for (int saved = 1; saved <= 5; saved++)
             {
-                Assert.False(PlayerPrefs.HasKey("coins" + saved));
+                Assert.Equal(saved != level, PlayerPrefs.HasKey("coins" + saved));
             }
             Assert.Null(label.GetComponent<Text>());
         }

@@ -38,11 +38,6 @@ namespace UnityEngine
             Write(values);
         }
 
-        public static void DeleteAll()
-        {
-            File.Delete(file);
-        }
-
         private static Dictionary<string, int> Read()
         {
             var values = new Dictionary<string, int>();
