@@ -18,18 +18,18 @@ public class RotateText : MonoBehaviour
         
         if (activateobjects == true)
         {
-            foreach (var a in buttonobject)
+            foreach (var button in buttonobject)
             {
 
-                a.SetActive(true);
+                button.SetActive(true);
             
             }
         }
         else
         {
-            foreach (var a in buttonobject)
+            foreach (var button in buttonobject)
             {
-                a.SetActive(false);
+                button.SetActive(false);
                 
             }
         }
@@ -51,11 +51,11 @@ public class RotateText : MonoBehaviour
         // PlayClipAtPoint uses its own temporary source, so the sound survives this object being
         // destroyed.
         AudioSource.PlayClipAtPoint(audioClip, transform.position);
-        foreach (var a in buttonobject)
+        foreach (var button in buttonobject)
 
         {
 
-            a.SetActive(true);
+            button.SetActive(true);
 
         }
     }

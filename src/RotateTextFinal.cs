@@ -13,13 +13,13 @@ public class RotateTextFinal : MonoBehaviour
     {
         if (activateobjects == true)
         {
-            foreach (GameObject buttonobject in buttonobject)
-                buttonobject.SetActive(true);
+            foreach (GameObject button in buttonobject)
+                button.SetActive(true);
         }
         else
         {
-            foreach (GameObject lione in buttonobject)
-                lione.SetActive(false);
+            foreach (GameObject button in buttonobject)
+                button.SetActive(false);
         }
     }
     /// <summary>
@@ -39,8 +39,8 @@ public class RotateTextFinal : MonoBehaviour
 
         // Every listed button is switched on regardless of the activateobjects choice made in
         // Start.
-        foreach (GameObject buttonobject in buttonobject)
-            buttonobject.SetActive(true);
+        foreach (GameObject button in buttonobject)
+            button.SetActive(true);
         Application.LoadLevel(leveToLoad);
 
     }
